@@ -191,7 +191,7 @@ namespace Protect_Me__2010
 						f = new FileInfo(AllFiles[j]);
 						
 						// Represent parent folder (building the relative path)
-						string parFolder = f.FullName.Replace(DDFiles[i]+"\\", "").Replace(f.Name, "");
+						string parFolder = f.FullName.Replace(DDFiles[i]+Path.DirectorySeparatorChar, "").Replace(f.Name, "");
 						
 						// Check if the file already exists in listView
 						var alreadyExist = false;
