@@ -5,6 +5,9 @@ using System.Windows.Forms;
 using Protect_Me__2010;
 using Xunit;
 
+// Windows Forms under Mono is not safe to drive from several test threads at once
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class Form1Tests
 {
 	// Form1's controls and handlers are private: the tests reach them as its controls would.
