@@ -54,7 +54,7 @@ public class ProtectorTests
 	}
 	
 	[Fact]
-	public void EachIconChoiceCompiles()
+	public void CustomAndNoIconCompile()
 	{
 		string dir = Form1Tests.TempDir();
 		Form1 form = FormWithFiles(dir);
@@ -62,8 +62,8 @@ public class ProtectorTests
 		using (FileStream fs = File.Create(icon)) {
 			form.Icon.Save(fs);
 		}
+		// The default icon is compiled in the test above
 		Assert.True(File.Exists(MakeContainer(form, dir, icon)));
-		Assert.True(File.Exists(MakeContainer(form, dir, null)));
 		((RadioButton)Form1Tests.Field(form, "rbtnNone")).Checked = true;
 		Assert.True(File.Exists(MakeContainer(form, dir, null)));
 	}
