@@ -259,9 +259,9 @@ namespace Protect_Me__2010
 		
 		string[] getFiles (string path) {
 			string[] file_list;
-			string[] myFiles = {""};
+			string[] myFiles = {};
 			file_list = myFiles;
-			// If listing fails, the result holds a single empty entry instead of throwing.
+			// If listing fails, the result is empty instead of throwing.
 			try {
 				file_list = System.IO.Directory.GetFiles(path);
 			} catch (Exception) {}

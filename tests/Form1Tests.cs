@@ -68,6 +68,11 @@ public class Form1Tests
 			Path.Combine(dir, "folder", "top.txt") + "*2 KB*",
 			Path.Combine(dir, "folder", "sub", "deep.txt") + "*1 B*sub" + sep
 		}, Field(form, "filesToAdd"));
+		
+		// A folder that cannot be listed adds no entry to the walk
+		System.Collections.Generic.List<string> walked = new System.Collections.Generic.List<string>();
+		Call(form, "GetFiles", Path.Combine(dir, "gone"), walked);
+		Assert.Empty(walked);
 	}
 	
 	[Fact]
