@@ -170,12 +170,12 @@ namespace Protect_Me__2010
 						
 						ListViewItem item = new ListViewItem();
 						item.Text = f.Name;
-						string bitlength = GetFlexFilesize(f.Length);
-						item.SubItems.Add(bitlength);
+						string filesize = GetFlexFilesize(f.Length);
+						item.SubItems.Add(filesize);
 						lFiles.Items.Add(item);
 						
 						// Save it to the data array to pass the needed information to the cryptos
-						filesToAdd.Add(DDFiles[i]+"*"+bitlength+"*");
+						filesToAdd.Add(DDFiles[i]+"*"+filesize+"*");
 					}
 					
 					// If it's a folder:
@@ -204,12 +204,12 @@ namespace Protect_Me__2010
 						if (!alreadyExist) {
 							ListViewItem item = new ListViewItem();
 							item.Text = parFolder+f.Name;
-							string bitlength = GetFlexFilesize(f.Length);
-							item.SubItems.Add(bitlength);
+							string filesize = GetFlexFilesize(f.Length);
+							item.SubItems.Add(filesize);
 							lFiles.Items.Add(item);
 							
 							// Save it to the data array to pass the needed information to the cryptos
-							filesToAdd.Add(f.FullName+"*"+bitlength+"*"+parFolder);
+							filesToAdd.Add(f.FullName+"*"+filesize+"*"+parFolder);
 						}
 					}
 				}
@@ -240,21 +240,21 @@ namespace Protect_Me__2010
 		
 		string GetFlexFilesize(long fileLength) {
 			long bytecount = fileLength;
-			string bitlength = "";
+			string filesize = "";
 			// Example: 1536 gives "1.5 KB" (with a comma under a German culture). Sizes of 1024^4
 			// bytes or more return an empty string.
 			if (bytecount < 1024) { // Bytes
-				bitlength = bytecount.ToString()+" B";
+				filesize = bytecount.ToString()+" B";
 			} else if (1024 <= bytecount && bytecount < Math.Pow(1024, 2)) { // KiloBytes
 				double bytes = Math.Round(bytecount / Math.Pow(1024, 1), 2);
-				bitlength = bytes.ToString()+" KB";
+				filesize = bytes.ToString()+" KB";
 			} else if (Math.Pow(1024, 2) <= bytecount && bytecount < Math.Pow(1024, 3)) { // MegaBytes
 				double bytes = Math.Round(bytecount / Math.Pow(1024, 2), 2);
-				bitlength = bytes.ToString()+" MB";
+				filesize = bytes.ToString()+" MB";
 			} else if (Math.Pow(1024, 3) <= bytecount && bytecount < Math.Pow(1024, 4)) { // GigaBytes
-				bitlength = (Math.Round(bytecount / Math.Pow(1024, 3), 2)).ToString() + " GB";
+				filesize = (Math.Round(bytecount / Math.Pow(1024, 3), 2)).ToString() + " GB";
 			}
-			return bitlength;
+			return filesize;
 		}
 		
 		string[] getFiles (string path) {
