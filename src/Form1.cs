@@ -41,7 +41,7 @@ namespace Protect_Me__2010
 			//
 			InitializeComponent();
 			
-			this.Text = AssemblyTitle + " " + AssemblyVersion.ToString();
+			this.Text = AssemblyTitle + " " + AssemblyVersion;
 			
 			//
 			// Parameter processing
@@ -131,7 +131,7 @@ namespace Protect_Me__2010
 		void Form1_Load(object sender, System.EventArgs e)
 		{
 			// Set complete form title
-			this.Text = AssemblyTitle + " " + AssemblyVersion.ToString();
+			this.Text = AssemblyTitle + " " + AssemblyVersion;
 			
 			// Allow cross-threading (for ProgressBar)
 			Control.CheckForIllegalCrossThreadCalls = false;
@@ -238,19 +238,16 @@ namespace Protect_Me__2010
 			}
 		}
 		
-		string GetFlexFilesize(long fileLength) {
-			long bytecount = fileLength;
+		string GetFlexFilesize(long bytecount) {
 			string filesize = "";
 			// Example: 1536 gives "1.5 KB" (with a comma under a German culture). Sizes of 1024^4
 			// bytes or more return an empty string.
 			if (bytecount < 1024) { // Bytes
 				filesize = bytecount.ToString()+" B";
 			} else if (1024 <= bytecount && bytecount < Math.Pow(1024, 2)) { // KiloBytes
-				double bytes = Math.Round(bytecount / Math.Pow(1024, 1), 2);
-				filesize = bytes.ToString()+" KB";
+				filesize = Math.Round(bytecount / Math.Pow(1024, 1), 2).ToString()+" KB";
 			} else if (Math.Pow(1024, 2) <= bytecount && bytecount < Math.Pow(1024, 3)) { // MegaBytes
-				double bytes = Math.Round(bytecount / Math.Pow(1024, 2), 2);
-				filesize = bytes.ToString()+" MB";
+				filesize = Math.Round(bytecount / Math.Pow(1024, 2), 2).ToString()+" MB";
 			} else if (Math.Pow(1024, 3) <= bytecount && bytecount < Math.Pow(1024, 4)) { // GigaBytes
 				filesize = (Math.Round(bytecount / Math.Pow(1024, 3), 2)).ToString() + " GB";
 			}
@@ -258,9 +255,7 @@ namespace Protect_Me__2010
 		}
 		
 		string[] getFiles (string path) {
-			string[] file_list;
-			string[] myFiles = {};
-			file_list = myFiles;
+			string[] file_list = {};
 			// If listing fails, the result is empty instead of throwing.
 			try {
 				file_list = System.IO.Directory.GetFiles(path);
